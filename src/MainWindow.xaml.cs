@@ -28,6 +28,7 @@ using System.Windows.Shapes;
 using System.Windows.Threading;
 using System.Diagnostics.Eventing.Reader;
 using System.Xml;
+using RTK_HUB = installer.VIA_HUB;
 
 namespace installer
 {
