@@ -5,7 +5,7 @@
  * updater, or asks whether to update the companion app. YES runs that update on a BackgroundWorker
  * while a DispatcherTimer animates progress. AfterWork, back on the UI thread, then launches the
  * updater. The shared VIA_RTK field decides which updater runs, and ISP_finish tells the worker's
- * completion and the timer that the update window was closed.
+ * completion and the timer that the companion update has ended.
  */
 using Microsoft.Win32;
 using System;
@@ -509,7 +509,8 @@ namespace installer
 
         /// <summary>
         /// Runs on the worker thread. It starts updpack.exe, then every 2 seconds looks for a
-        /// top-level window titled "install" and closes it once found.
+        /// top-level window titled "install" and closes it once found, or stops looking once
+        /// updpack.exe has exited.
         /// </summary>
         private void DoWork(object sender, DoWorkEventArgs e)
         {
@@ -522,11 +523,12 @@ namespace installer
             {
                 Thread.Sleep(2000);
                 hwnd = FindWindow(null, "install");
-            } while (hwnd == IntPtr.Zero);
+            } while (hwnd == IntPtr.Zero && !myProcess.HasExited);
+            myProcess.Close();
 
             CloseWindow(hwnd);
             // Set before the worker completes, so AfterWork and timerISP_Tick both see the update
-            // as finished.
+            // as finished, whether its window was closed or updpack.exe exited first.
             ISP_finish = 1;
         }
 
@@ -541,7 +543,9 @@ namespace installer
         private void AfterWork(object sender, RunWorkerCompletedEventArgs e)
         {
             int i_ExitCode = 0;
-            if (ISP_finish == 1)
+            // A failed companion update, such as a missing updpack.exe, goes on to the firmware
+            // updater as well.
+            if (ISP_finish == 1 || e.Error != null)
             {
                 progress_flash.Visibility = Visibility.Hidden;
                 flash_time.Visibility = Visibility.Hidden;
@@ -558,7 +562,7 @@ namespace installer
                 LaunchAndWait(e_cmd, "", ref i_ExitCode, true);
                 Close();
             }
-            // This part also runs after Close when ISP_finish was 1, and it resets the visible
+            // This part also runs after Close when the updater ran, and it resets the visible
             // controls.
             SetThreadExecutionState(EXECUTION_STATE.ES_CONTINUOUS);
             Update_Q.Visibility = Visibility.Visible;
