@@ -381,7 +381,7 @@ namespace installer
             int i;
             // Copies bytes until the first one outside the range 32 to 127, so a NUL terminator
             // ends the string. For example, 'A', 'B', 0 yields "AB".
-            for (i = 0; SN_bytes[i] >= (byte)32 && SN_bytes[i] <= (byte)127; i++)
+            for (i = 0; SN_bytes[i] >= 32 && SN_bytes[i] <= 127; i++)
             {
                 tmp_SN_bytes[i] = SN_bytes[i];
             }
@@ -409,7 +409,7 @@ namespace installer
                 RTK_HUB.GetSocModel_Realtek(k, SN_bytes);
                 byte[] tmp_SN_bytes = new byte[50];
                 int n;
-                for (n = 0; SN_bytes[n] >= (byte)32 && SN_bytes[n] <= (byte)127; n++)
+                for (n = 0; SN_bytes[n] >= 32 && SN_bytes[n] <= 127; n++)
                 {
                     tmp_SN_bytes[n] = SN_bytes[n];
                 }
@@ -593,7 +593,7 @@ namespace installer
                 MessageBox.Show("finish");
             }
 
-            flash_time.Text = m + " : " + String.Format("{0:00}", Convert.ToInt32(s));
+            flash_time.Text = m + " : " + String.Format("{0:00}", s);
             if (++s > 59)
             {
                 s = 0;
@@ -688,7 +688,7 @@ namespace installer
             }
             catch
             {
-                using (XmlWriter writer = XmlWriter.Create(@Updtae_Name))
+                using (XmlWriter writer = XmlWriter.Create(Updtae_Name))
                 {
                     writer.WriteStartElement("body");
                     writer.WriteEndElement();
