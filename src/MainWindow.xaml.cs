@@ -116,7 +116,7 @@ namespace installer
         };
 
         List<Update_Device> UpdateProfile = new List<Update_Device>();
-        string Updtae_Name = "Upd.xml";
+        string Update_Name = "Upd.xml";
 
         DispatcherTimer timerISP = new DispatcherTimer();
 
@@ -259,10 +259,10 @@ namespace installer
                 return;
             }
 
-            int sorftver = Convert.ToInt32(ver);
+            int softver = Convert.ToInt32(ver);
             // A numeric version below this threshold leads to the update offer; any other version
             // runs the firmware updater directly.
-            if (sorftver < 2206071)
+            if (softver < 2206071)
             {
                 // The method returns with the window visible, and the rest of the flow continues
                 // in YES_Click or NO_Click.
@@ -682,13 +682,13 @@ namespace installer
                 // named in the file.
                 xmlDoc.XmlResolver = null;
 
-                xmlDoc.Load(System.IO.Path.Combine(Environment.CurrentDirectory, Updtae_Name));
+                xmlDoc.Load(System.IO.Path.Combine(Environment.CurrentDirectory, Update_Name));
                 XmlNode root = xmlDoc.DocumentElement;
                 DisplayNodes(root);
             }
             catch
             {
-                using (XmlWriter writer = XmlWriter.Create(Updtae_Name))
+                using (XmlWriter writer = XmlWriter.Create(Update_Name))
                 {
                     writer.WriteStartElement("body");
                     writer.WriteEndElement();
